@@ -105,6 +105,74 @@ namespace Resim_2013
         public const int C_CLEARREGISTER             = GROUP_CTRL+ 5; // alle Register == 0
         public const int C_STOP                      = GROUP_CTRL+ 6; // CPU Stop
 
+        // Opcodes des Steuerwerks, unter den Namen der C_-Konstanten oben
+        public class Anweisungen
+        {
+            public const int c_NOP          = C_NOP;
+            public const int c_LLIT         = C_Move_Akku_Const;
+            public const int c_LREG         = C_Move_Akku_Reg;
+            public const int c_STOREA       = C_Move_Reg_Akku;
+            public const int c_ADD          = C_Add_Akku_Reg;
+            public const int c_ADDI         = C_Add_Akku_Const;
+            public const int c_SUB          = C_Sub_Akku_Reg;
+            public const int c_SUBI         = C_Sub_Akku_Const;
+            public const int c_MODR         = C_Mod_Akku_Reg;
+            public const int c_MODI         = C_Mod_Akku_Const;
+            public const int c_MUL          = C_Mult_Akku_Reg;
+            public const int c_MULI         = C_Mult_Akku_Const;
+            public const int c_DIVR         = C_Div_Akku_Reg;
+            public const int c_DIVI         = C_Div_Akku_Const;
+            public const int c_INC          = C_INC;
+            public const int c_DEC          = C_DEC;
+            public const int c_DAA          = C_DAA;
+            public const int c_DAS          = C_DAS;
+            public const int c_AND          = C_And_Akku_Reg;
+            public const int c_ANDI         = C_And_Akku_Const;
+            public const int c_OR           = C_Or_Akku_Reg;
+            public const int c_ORI          = C_Or_Akku_Const;
+            public const int c_XOR          = C_Xor_Akku_Reg;
+            public const int c_XORI         = C_Xor_Akku_Const;
+            public const int c_NOT          = C_Not_Akku;
+            public const int c_SHL          = C_SHL_Akku_Reg;
+            public const int c_SHLI         = C_SHL_Akku_Const;
+            public const int c_SHR          = C_SHR_Akku_Reg;
+            public const int c_SHRI         = C_SHR_Akku_Const;
+            public const int c_ROLI         = C_ROL_Akku_Const;
+            public const int c_RORI         = C_ROR_Akku_Const;
+            public const int c_CMPR         = C_CMP_Akku_Reg;
+            public const int c_CMP          = C_CMP_Akku_Const;
+            public const int c_JMP          = C_JUMP;
+            public const int c_GEBEAKKUEA   = C_IN_Akku;        // Akku aus der E/A-Einheit
+            public const int c_LESEREG      = C_IN_REG;
+            public const int c_GEBEREGEA    = C_OUT_Akku;       // Ausgabe Bin/Hex/Ascii
+            public const int c_SCHREIBAKKU  = C_OUT_AkkuHex;    // Ausgabe dezimal und hex
+            public const int c_SCHREIBREGC  = C_OUT_REG;
+            public const int c_SCHREIBREGD  = C_OUT_REGHex;
+            public const int c_NEULZ        = C_OUT_NL;
+            public const int c_LIESCHAR     = C_IN_A_LIESC;     // LiesZahl
+            public const int c_AUSGSTRING   = C_OUT_STRING;
+            public const int c_CLEARCARRY   = C_ClearCarry;
+            public const int c_CLEAR        = C_CLEARREGISTER;
+            public const int c_END          = C_STOP;
+        }
+
+        // Bedingte Sprünge
+        public class JP_Instruction
+        {
+            public const int c_JZ           = C_JZ;
+            public const int c_JNZ          = C_JNZ;
+            public const int c_JS           = C_JS;
+            public const int c_JNS          = C_JNS;
+            public const int c_JL           = C_JL;
+            public const int c_JLE          = C_JLE;
+            public const int c_JG           = C_JG;
+            public const int c_JGE          = C_JGE;
+            public const int c_JC           = C_JC;
+            public const int c_JNC          = C_JNC;
+            public const int c_JP           = C_JP;
+            public const int c_JNP          = C_JNP;
+        }
+
 
 
 
