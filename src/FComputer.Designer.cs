@@ -619,9 +619,15 @@ namespace Resim_2013
             this.nud_IP.ForeColor = System.Drawing.Color.Black;
             this.nud_IP.Location = new System.Drawing.Point(115, 3);
             this.nud_IP.Margin = new System.Windows.Forms.Padding(6, 3, 3, 3);
+            this.nud_IP.Maximum = new decimal(new int[] {
+            Konstanten.MAX_RAM,
+            0,
+            0,
+            0});
             this.nud_IP.Name = "nud_IP";
             this.nud_IP.Size = new System.Drawing.Size(54, 27);
             this.nud_IP.TabIndex = 5;
+            this.nud_IP.ValueChanged += new System.EventHandler(this.nud_IP_ValueChanged);
             // 
             // labelIP
             // 
