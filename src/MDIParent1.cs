@@ -52,6 +52,7 @@ namespace Resim_2013
             // Settings laden
             // ------------------------------------
             int ltabWidth = CBasis.ReadRegInt(Konstanten.C_REG_ADR, "TabWidth");
+            if (ltabWidth > 0) tabWidth = ltabWidth;
             setTabWidth(tabWidth);
             int lfontsize = CBasis.ReadRegInt(Konstanten.C_REG_ADR, "MainFontSize");
             // A stored size below 8 leaves the default of 11 in place. setFont also writes the
