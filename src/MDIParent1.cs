@@ -230,7 +230,11 @@ namespace Resim_2013
         // ---------------------------------------------------------------------
         private void mnPrintOptions_Click(object sender, EventArgs e)
         {
-
+            // The editors print with these page settings.
+            if (FEditor.pageSettings == null) FEditor.pageSettings = new System.Drawing.Printing.PageSettings();
+            PageSetupDialog dialog = new PageSetupDialog();
+            dialog.PageSettings = FEditor.pageSettings;
+            dialog.ShowDialog(this);
         }
 
         private void mnPrint_Click(object sender, EventArgs e)
