@@ -96,11 +96,13 @@ namespace Resim_2013
 
         private void doc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            float y = e.MarginBounds.Top;
+            // Drawn in points, as Mono places printed text in points; MarginBounds is in 1/100 inch.
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            float y = e.MarginBounds.Top * 0.72f;
             float h = editor.Font.GetHeight(e.Graphics);
-            while (_printLine < _printLines.Length && y + h <= e.MarginBounds.Bottom)
+            while (_printLine < _printLines.Length && y + h <= e.MarginBounds.Bottom * 0.72f)
             {
-                e.Graphics.DrawString(_printLines[_printLine], editor.Font, Brushes.Black, e.MarginBounds.Left, y);
+                e.Graphics.DrawString(_printLines[_printLine], editor.Font, Brushes.Black, e.MarginBounds.Left * 0.72f, y);
                 y += h;
                 _printLine++;
             }
