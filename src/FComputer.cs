@@ -99,7 +99,6 @@ namespace Resim_2013
             this.tableLayoutPanel1.Dock = DockStyle.Fill;
             this.tableLayoutPanel2.Dock = DockStyle.Fill;
             this.tableLayoutPanel3.Dock = DockStyle.Fill;
-            this.tableLayoutPanel5.Dock = DockStyle.Fill;
             this.tableLayoutPanel6.Dock = DockStyle.Fill;
 
             this.splitContainer1.Dock = DockStyle.Fill;

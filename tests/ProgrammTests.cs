@@ -134,7 +134,7 @@ namespace Resim_2013
         [Fact]
         public void ArithmeticInstructions()
         {
-            Start(
+            FComputer computer = Start(
                 "MOV AKKU 10\nMOV REG 1 AKKU\nADD AKKU 5\nADD AKKU REG 1\nSUB AKKU 3\nSUB AKKU REG 1\nMOV REG 2 AKKU\n" +
                 "MULT AKKU 3\nMULT AKKU REG 1\nDIV AKKU 7\nDIV AKKU REG 1\nMOV REG 3 AKKU\n" +
                 "MOD AKKU 3\nADD AKKU 20\nMOD AKKU REG 1\nINC AKKU\nINC AKKU\nDEC AKKU\nMOV REG 4 AKKU\n" +
@@ -144,6 +144,9 @@ namespace Resim_2013
             Assert.Equal(new[] { 10, 12, 5, 3, 1, 25, 19 }, new[] { Reg(1), Reg(2), Reg(3), Reg(4), Reg(5), Reg(6), Reg(7) });
             Assert.Equal(65534, rechenwerk.Akku);
             Assert.True(rechenwerk.CarryFlag);
+            DataGridView grid = Helfer.Feld<DataGridView>(computer, "gridRegister");
+            Assert.Equal("0x000A", grid[1, 1].Value);
+            Assert.True(grid.DisplayedRowCount(false) > 1);
         }
 
         [Fact]
