@@ -11,8 +11,9 @@ namespace Resim_2013
         [STAThread]
         static void Main()
         {
+            // No SetCompatibleTextRenderingDefault(false): under Mono it sizes the bordered labels
+            // (IP, E/A unit) too small to show their text.
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MDIParent1());
         }
     }
