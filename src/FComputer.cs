@@ -892,6 +892,7 @@ namespace Resim_2013
         {
             FOptions fOptions = new FOptions();
             fOptions.ShowDialog();
+            fOptions.Dispose();
             // Get Timer-Value
             int value = CBasis.ReadRegInt(Konstanten.C_REG_ADR, "Timer");
             if (value >= 1 && value <= 10000) timer1.Interval = value;

@@ -359,6 +359,7 @@ namespace Resim_2013
                         _parent.UpdateGUI_Stop();
                         setCrashed(7);
                     }
+                    zahl_eingeben.Dispose();
 
                     break;
 

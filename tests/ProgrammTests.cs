@@ -67,8 +67,10 @@ namespace Resim_2013
                 "        Stop\n");
             editor.Filename = datei;
             string ausgabe = null;
+            FInputValue eingabe = null;
             Helfer.BeimDialog<FInputValue>(dialog =>
             {
+                eingabe = dialog;
                 Helfer.Feld<TextBox>(dialog, "tbValue").Text = "3";
                 Helfer.Feld<Button>(dialog, "BnOk").PerformClick();
             });
@@ -88,6 +90,7 @@ namespace Resim_2013
             Assert.Equal(3, Reg(1));
             Assert.Equal(3, Reg(2));
             Assert.Equal(11, steuerwerk.IP);
+            Assert.True(eingabe.IsDisposed);
             Assert.Equal("0003   0000000011|1\t0001|2\t0002|3\t0003", string.Join("|", ausgabe.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)));
         }
 
@@ -99,6 +102,23 @@ namespace Resim_2013
 
             Assert.Equal(2, steuerwerk.IP);
             Assert.Equal(0, Reg(1));
+        }
+
+        [Fact]
+        public void OptionenSetsTheTimerAndDisposesTheDialog()
+        {
+            FComputer computer = Computer("Stop");
+            FOptions optionen = null;
+            Helfer.BeimDialog<FOptions>(dialog =>
+            {
+                optionen = dialog;
+                Helfer.Feld<NumericUpDown>(dialog, "nudTimer").Value = 250;
+                Helfer.Feld<Button>(dialog, "BnOk").PerformClick();
+            });
+            Helfer.Klick(computer, "mnOptions");
+
+            Assert.Equal(250, Helfer.Feld<Timer>(computer, "timer1").Interval);
+            Assert.True(optionen.IsDisposed);
         }
 
         [Fact]
