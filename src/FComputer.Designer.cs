@@ -615,7 +615,7 @@ namespace Resim_2013
             // 
             // nud_IP
             // 
-            this.nud_IP.AutoSize = true;
+            this.nud_IP.AutoSize = false;
             this.nud_IP.ForeColor = System.Drawing.Color.Black;
             this.nud_IP.Location = new System.Drawing.Point(115, 3);
             this.nud_IP.Margin = new System.Windows.Forms.Padding(6, 3, 3, 3);

@@ -634,6 +634,7 @@ namespace Resim_2013
             semaphore = true;
             lIP.Text = CBasis.IHex4((int)this.nud_IP.Value);
             gridRAM.CurrentCell = gridRAM[gridRAM.CurrentCell.ColumnIndex, (int)nud_IP.Value];
+            Steuerwerk.getInstance().IP = (int)nud_IP.Value;
             semaphore = false;
         }
 
@@ -721,6 +722,7 @@ namespace Resim_2013
             if (size > 14) font = new Font("Arial", size); else font = new Font("Verdana", size);
             gridRAM.Font    = font;
             gridRegister.Font    = font;
+            gridRAM.DefaultCellStyle.Font = font; gridRegister.DefaultCellStyle.Font = font; // Mono: Zellen übernehmen nur diesen Font
             toolStripLabel1.Font = font; cbBin_Hex_ASCII.Font = font;
             eaEinheit1.Font      = font; eaEinheit2.Font = font;
             lAkku.Font           = font; lOperand.Font = font;
@@ -740,7 +742,8 @@ namespace Resim_2013
             bnStart0.Font        = font; bnStartIP.Font = font; bnStartStep.Font = font; bnStop.Font = font; bnStep.Font = font;
 
             // Anpassung Höhe des Gridview's
-            int h = lZFlag0.Height;
+            // Mono zeichnet den Zellentext nur in Zeilen, die mindestens 4 Pixel höher sind als der Text
+            int h = Math.Max(lZFlag0.Height, TextRenderer.MeasureText("0", gridRAM.DefaultCellStyle.Font).Height + 4);
 
             foreach (DataGridViewRow row in gridRAM.Rows)
             {

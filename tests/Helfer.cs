@@ -66,6 +66,7 @@ namespace Resim_2013
         {
             Fehler = null;
             CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Timer", 1);
+            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "ComputerFontSize", 0);
             MDIParent1 main = new MDIParent1();
             main.Show();
             Application.DoEvents();

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -291,6 +292,44 @@ namespace Resim_2013
             Assert.True(Laeuft(computer));
             Helfer.Klick(computer, "bnStop");
             Assert.False(Laeuft(computer));
+        }
+
+        [Fact]
+        public void AnAddressSetInTheIPBoxIsWhereStepGoesOn()
+        {
+            FComputer computer = Computer("MOV AKKU 1\nINC AKKU\nINC AKKU\nMOV AKKU 7\nStop");
+            NumericUpDown box = Helfer.Feld<NumericUpDown>(computer, "nud_IP");
+            Assert.True(box.Height >= box.PreferredHeight);
+            Helfer.Klick(computer, "bnStartStep");
+            box.Value = 3;
+            Helfer.Klick(computer, "bnStep");
+
+            Assert.Equal(7, rechenwerk.Akku);
+            Assert.Equal(4, steuerwerk.IP);
+        }
+
+        [Fact]
+        public void FontsSizeReachesTheGridCellsAndTheirRows()
+        {
+            FComputer computer = Computer("Stop");
+            Helfer.Klick(computer, "mnFontsize8pg");
+            GridsZeigen(computer, 8);
+            Helfer.Klick(computer, "mnFontsize34pg");
+            GridsZeigen(computer, 34);
+            computer.Close();
+            GridsZeigen(Computer("Stop"), 34); // the stored size, as Load applies it
+        }
+
+        private void GridsZeigen(FComputer computer, int size)
+        {
+            foreach (string name in new[] { "gridRAM", "gridRegister" })
+            {
+                DataGridView grid = Helfer.Feld<DataGridView>(computer, name);
+                Font font = grid[1, 0].InheritedStyle.Font;
+                Assert.Equal(size, font.Size);
+                // Mono draws no text in a row that is not 4 px higher than the text
+                Assert.True(grid.Rows[0].Height >= TextRenderer.MeasureText("0", font).Height + 4);
+            }
         }
 
         [Fact]
