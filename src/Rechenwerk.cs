@@ -208,15 +208,15 @@ namespace Resim_2013
         {
             Int32 op1 = Akku;
             Int32 op2 = Operand;
-            Int32 rr = op1 * op2;
+            Int64 rr = (Int64)op1 * op2;
             if (rr > 0xffff)
             {
-                Akku = rr - 0xffff - 1;
+                Akku = (Int32)(rr & 0xffff);
                 CarryFlag = true;
             }
             else
             {
-                Akku = rr;
+                Akku = (Int32)rr;
                 CarryFlag = false;
             }
             return Akku;
@@ -245,8 +245,10 @@ namespace Resim_2013
             }
             return Akku;
         }
-        public Int32 Modulo()
+        public Int32 Modulo(out bool divzero)
         {
+            divzero = Akku == 0;
+            if (divzero) return Akku;
             Akku = Operand % Akku;
             CarryFlag = false;
             return Akku;
@@ -259,8 +261,10 @@ namespace Resim_2013
             Akku = Akku & Operand;
             return Akku;
         }
-        public Int32 ModuloRegister()
+        public Int32 ModuloRegister(out bool divzero)
         {
+            divzero = Akku == 0;
+            if (divzero) return 0;
             Akku = Operand % Akku;
             return Akku;
         }
@@ -284,7 +288,16 @@ namespace Resim_2013
 
         public Int32 ProcDec()
         {
-            Akku = Akku - 1;
+            if (Akku <= 0)
+            {
+                Akku = 65535;
+                CarryFlag = true;
+            }
+            else
+            {
+                Akku = Akku - 1;
+                CarryFlag = false;
+            }
             return Akku;
         }
 
@@ -382,7 +395,7 @@ namespace Resim_2013
         }
         public Int32 ProcNot()
         {
-            Akku = ~Akku;
+            Akku = ~Akku & 0xffff;
             CarryFlag = false;
             return Akku;
         }
@@ -407,7 +420,7 @@ namespace Resim_2013
                     CarryFlag = false;
                 }
 
-                ff = ff << 1;
+                ff = (ff << 1) & 0xffff;
                 ff = ff | tt;
             }
             Akku = ff;
@@ -433,7 +446,7 @@ namespace Resim_2013
                     CarryFlag = false;
                 }
                 ff = ff >> 1;
-                ff = ff | (tt << 7);
+                ff = ff | (tt << 15);
             }
             Akku = ff;
             return Akku;
@@ -446,8 +459,8 @@ namespace Resim_2013
 
             for (Int32 i = 1; i <= n; i++)
             {
-                tt = ff & 0x80;
-                if (tt == 0x80)
+                tt = ff & 0x8000;
+                if (tt == 0x8000)
                 {
                     CarryFlag = true;
                 }
@@ -455,7 +468,7 @@ namespace Resim_2013
                 {
                     CarryFlag = false;
                 }
-                ff = ff << 1;
+                ff = (ff << 1) & 0xffff;
             }
             Akku = ff;
             return Akku;

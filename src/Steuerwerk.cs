@@ -141,14 +141,22 @@ namespace Resim_2013
                 case Konstanten.Anweisungen.c_MODR:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
-                    _Rechenwerk.ModuloRegister();
+                    _Rechenwerk.ModuloRegister(out divzero);
+                    if (divzero)
+                    {
+                        return Steuerwerk.ResultNextStep.div0;
+                    }
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
                 case Konstanten.Anweisungen.c_MODI:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
-                    _Rechenwerk.Modulo();
+                    _Rechenwerk.Modulo(out divzero);
+                    if (divzero)
+                    {
+                        return Steuerwerk.ResultNextStep.div0;
+                    }
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
