@@ -173,10 +173,11 @@ namespace Resim_2013
                 }
 
                 // Sprungmarke herausholen: "Sprungmarke:" abschneiden
-                index = line.IndexOf(':');
-                // Everything before the first colon is the label, and everything after it is the
-                // command. Example: "loop: inc akku" gives the marker "LOOP" and the line "inc
-                // akku".
+                index = line.IndexOf('\"');
+                index = index >= 0 ? line.IndexOf(':', 0, index) : line.IndexOf(':');
+                // Everything before the first colon outside the quoted text is the label, and
+                // everything after it is the command. Example: "loop: inc akku" gives the marker
+                // "LOOP" and the line "inc akku"; OUT String "Summe: 5" has no label.
                 if (index >= 0)
                 {
                     // Upper-cased, like the jump targets that checkBefehl takes from the
@@ -491,6 +492,12 @@ namespace Resim_2013
                         echobefehl = new Befehl(errText);
                         return (echobefehl);
                     }
+                    // Only MOV writes into a register; "ADD REG 4 AKKU" has no code of its own.
+                    if (!akkureg.Equals("MOV"))
+                    {
+                        echobefehl = new Befehl("Nur Mov schreibt den Akku in ein Register: mov Reg 1 Akku");
+                        return (echobefehl);
+                    }
                     // Example: "MOV REG 4 AKKU" yields Befehl(67, 4).
                     echobefehl = new Befehl(67, reg);
                     return (echobefehl);
@@ -516,12 +523,17 @@ namespace Resim_2013
                 // yields Befehl(262, 3).
                 if (searchXBefehle)
                 {
-                    if (!bef1[1].Equals("AKKU"))
+                    if (bef1.Length < 2 || !bef1[1].Equals("AKKU"))
                     {
                         echobefehl = new Befehl("ROL und ROR benötigen Akku als Parameter");
                         return (echobefehl);
                     }
                     // test bef1[2]
+                    if (bef1.Length < 3)
+                    {
+                        echobefehl = new Befehl("Bitte eine Konstante eingeben\r\n   Beispiel: (Rol Akku 2)");
+                        return (echobefehl);
+                    }
                     int konstante;
                     string errText = this.checkKonstante(bef1[2], out konstante);
                     if (errText.Length > 0)
@@ -559,6 +571,11 @@ namespace Resim_2013
                 }
                 if (searchXBefehle)
                 {
+                    if (bef1.Length < 2)
+                    {
+                        echobefehl = new Befehl("Der Akku, Reg oder String Eintrag fehlt");
+                        return (echobefehl);
+                    }
                     // NL is accepted after both IN and OUT and yields 389 with parameter 0 either
                     // way.
                     if (bef1[1].Equals("NL"))
@@ -577,6 +594,11 @@ namespace Resim_2013
                     if (bef1[1].Equals("REG") || bef1[1].Equals("REGHEX"))
                     {
                         int reg;
+                        if (bef1.Length < 3)
+                        {
+                            echobefehl = new Befehl("Bitte ein Register nach dem Begriff \"Reg\" eingeben.\r\n   Beispiel: \"out reg 2\"");
+                            return (echobefehl);
+                        }
                         string errText = this.checkRegister(bef1[2], out reg);
                         if (errText.Length > 0)
                         {
@@ -733,7 +755,7 @@ namespace Resim_2013
                     // checkAdresse needs the target to begin with a letter, and the command is
                     // upper-cased, so a target written in lower case passes as well. Only the name
                     // is stored, in zielmarkertext; the parameter stays 0.
-                    if (!checkAdresse(bef1[1]))
+                    if (bef1.Length < 2 || !checkAdresse(bef1[1]))
                     {
                         echobefehl = new Befehl("Die Sprungsmarke ist fehlerhaft");
                         return (echobefehl);
@@ -760,7 +782,7 @@ namespace Resim_2013
                     }
                     if (searchXBefehle)
                     {
-                        if (!checkAdresse(bef1[1]))
+                        if (bef1.Length < 2 || !checkAdresse(bef1[1]))
                         {
                             echobefehl = new Befehl("Die Sprungsmarke ist fehlerhaft");
                             return (echobefehl);
