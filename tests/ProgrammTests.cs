@@ -127,6 +127,10 @@ namespace Resim_2013
         {
             Assert.Equal(0, Helfer.Editor(main, "MOV AKKU 5\nADD AKKU XYZ\nStop").getProgramm().CountRam);
             Assert.Equal(0, Helfer.Editor(main, "MOV AKKU 5\nJUMP nirgends\nStop").getProgramm().CountRam);
+            // missing operands are reported, and only MOV writes into a register
+            string[] fehlend = { "ROL\r\n   ROL und ROR", "ROR AKKU\r\n   Bitte eine Konstante", "OUT\r\n   Der Akku, Reg",
+                "IN REG\r\n   Bitte ein Register", "JUMP\r\n   Die Sprungsmarke", "JZ\r\n   Die Sprungsmarke", "ADD REG 4 AKKU\r\n   Nur Mov" };
+            Assert.Equal(0, Helfer.Editor(main, "ROL\nROR AKKU\nOUT\nIN REG\nJUMP\nJZ\nADD REG 4 AKKU\nStop").getProgramm().CountRam);
 
             string fehler = "";
             foreach (Form f in Application.OpenForms)
@@ -137,18 +141,23 @@ namespace Resim_2013
             Assert.Contains("JUMP nirgends", fehler);
             Assert.Contains("NIRGENDS", fehler);
             Assert.DoesNotContain("MOV AKKU 5", fehler);
+            foreach (string f in fehlend) Assert.Contains(f, fehler);
         }
 
         [Fact]
         public void DivisionByZeroReturnsDiv0()
         {
-            FComputer computer = Computer("MOV AKKU 5\nDIV AKKU 0\nCLEARREGISTER\nDIV AKKU REG 3");
+            FComputer computer = Computer("MOV AKKU 5\nDIV AKKU 0\nCLEARREGISTER\nDIV AKKU REG 3\nMOD AKKU 0\nMOD AKKU REG 3");
             steuerwerk.setParent(computer);
             steuerwerk.IP = 0;
             Assert.Equal(Steuerwerk.ResultNextStep.okay, steuerwerk.nextStep());
             Assert.Equal(Steuerwerk.ResultNextStep.div0, steuerwerk.nextStep());
             steuerwerk.IP = 2;
             Assert.Equal(Steuerwerk.ResultNextStep.okay, steuerwerk.nextStep());
+            Assert.Equal(Steuerwerk.ResultNextStep.div0, steuerwerk.nextStep());
+            steuerwerk.IP = 4;
+            Assert.Equal(Steuerwerk.ResultNextStep.div0, steuerwerk.nextStep());
+            steuerwerk.IP = 5;
             Assert.Equal(Steuerwerk.ResultNextStep.div0, steuerwerk.nextStep());
         }
 
@@ -168,6 +177,12 @@ namespace Resim_2013
             DataGridView grid = Helfer.Feld<DataGridView>(computer, "gridRegister");
             Assert.Equal("0x000A", grid[1, 1].Value);
             Assert.True(grid.DisplayedRowCount(false) > 1);
+
+            // results wrap to 16 bits with the carry set
+            Start("MOV AKKU 1000\nMULT AKKU 1000\nMOV REG 1 AKKU\nClearCarry\nMOV AKKU 0\nDEC AKKU\nStop");
+            Assert.Equal(1000000 & 0xFFFF, Reg(1));
+            Assert.Equal(65535, rechenwerk.Akku);
+            Assert.True(rechenwerk.CarryFlag);
         }
 
         [Fact]
@@ -176,9 +191,9 @@ namespace Resim_2013
             Start(
                 "MOV AKKU 0F0H\nMOV REG 1 AKKU\nMOV AKKU 3CH\nAND AKKU REG 1\nMOV REG 2 AKKU\n" +
                 "OR AKKU 0FH\nMOV REG 3 AKKU\nXOR AKKU REG 1\nMOV REG 4 AKKU\nXOR AKKU 0CFH\nMOV REG 5 AKKU\n" +
-                "AND AKKU 0\nOR AKKU REG 1\nNOT AKKU\nAND AKKU 0FFFFH\nStop");
+                "AND AKKU 0\nOR AKKU REG 1\nNOT AKKU\nMOV REG 6 AKKU\nAND AKKU 0FFFFH\nStop");
 
-            Assert.Equal(new[] { 0x30, 0x3F, 0xCF, 0 }, new[] { Reg(2), Reg(3), Reg(4), Reg(5) });
+            Assert.Equal(new[] { 0x30, 0x3F, 0xCF, 0, 0xFF0F }, new[] { Reg(2), Reg(3), Reg(4), Reg(5), Reg(6) });
             Assert.Equal(0xFF0F, rechenwerk.Akku);
         }
 
@@ -191,8 +206,14 @@ namespace Resim_2013
                 "ClearCarry\nMOV AKKU 5\nROL AKKU 2\nMOV REG 5 AKKU\nROR AKKU 1\nROR AKKU 2\nMOV REG 6 AKKU\nROR AKKU 1\nStop");
 
             Assert.Equal(new[] { 12, 3, 1, 20, 2 }, new[] { Reg(1), Reg(3), Reg(4), Reg(5), Reg(6) });
-            Assert.Equal(129, rechenwerk.Akku);
+            Assert.Equal(0x8001, rechenwerk.Akku); // the carry goes into bit 15
             Assert.False(rechenwerk.CarryFlag);
+
+            // bit 15 goes into the carry, and the results keep 16 bits
+            Start("ClearCarry\nMOV AKKU 4001H\nSHL AKKU 2\nMOV REG 7 AKKU\nMOV AKKU 8001H\nROL AKKU 1\nStop");
+            Assert.Equal(4, Reg(7));
+            Assert.Equal(3, rechenwerk.Akku);
+            Assert.True(rechenwerk.CarryFlag);
         }
 
         [Fact]
@@ -230,12 +251,12 @@ namespace Resim_2013
         {
             FComputer computer = Computer(
                 "MOV AKKU 65\nOUT Akku\nOUT AkkuHex\nMOV REG 3 AKKU\nOUT Reg 3\nOUT RegHex 3\nOUT NL\n" +
-                "OUT String \"Hallo  Welt\"\nMOV AKKU 0\nIN Akku\nIN Reg 4\nStop");
+                "OUT String \"Hallo  Welt\"\nOUT String \"Summe: 5\"\nMOV AKKU 0\nIN Akku\nIN Reg 4\nStop");
             Helfer.Feld<ToolStripComboBox>(computer, "cbBin_Hex_ASCII").SelectedIndex = 2;
             Helfer.Klick(computer, "bnStart0");
             Helfer.Warte(() => !Laeuft(computer));
 
-            Assert.Equal("0065       ?A\n\n65\t0041\n0065       ?A\n0065       ?A\n\n\nHallo  Welt\n",
+            Assert.Equal("0065       ?A\n\n65\t0041\n0065       ?A\n0065       ?A\n\n\nHallo  Welt\n\nSumme: 5\n",
                 Helfer.Ausgabe(computer).Replace("\r\n", "\n"));
             Assert.Equal(65, rechenwerk.Akku);
             Assert.Equal(65, Reg(4));
