@@ -71,7 +71,7 @@ namespace Resim_2013
 
         public static String getBez(int Befehl)
         {
-            if(Befehl>0 && Befehl<=MAX)
+            if(Befehl>0 && Befehl<MAX)
                 return Bez[Befehl];
             else
                 return "";
@@ -79,7 +79,7 @@ namespace Resim_2013
 
         public static String getEditorBez(int Befehl)
        {
-            if (Befehl > 0 && Befehl <= MAX)
+            if (Befehl > 0 && Befehl < MAX)
                 return EditorBez[Befehl];
             else
                 return "";
@@ -87,7 +87,7 @@ namespace Resim_2013
  
         public static String getASMBez(int Befehl)
         {
-            if (Befehl > 0 && Befehl <= MAX)
+            if (Befehl > 0 && Befehl < MAX)
                 return ASMBez[Befehl];
             else
                 return "";
