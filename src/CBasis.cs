@@ -132,6 +132,7 @@ namespace Resim_2013
                     else
                         value = ((String)rk.GetValue(KeyName).ToString());
                         
+                    rk.Close();
                     return value; 
                 }
             }
@@ -165,6 +166,7 @@ namespace Resim_2013
                         String sValue = ((String)rk.GetValue(KeyName).ToString());
                         value = (long)Convert.ToUInt64(sValue);
                      }
+                    rk.Close();
                     return value;
                 }
             }
@@ -198,6 +200,7 @@ namespace Resim_2013
                         String sValue = ((String)rk.GetValue(KeyName).ToString());
                         value = Convert.ToInt32(sValue);
                     }
+                    rk.Close();
                     return value;
                 }
             }
@@ -230,6 +233,7 @@ namespace Resim_2013
                         String sValue = ((String)rk.GetValue(KeyName).ToString());
                         value = Convert.ToUInt64(sValue);
                     }
+                    rk.Close();
                     return value;
                 }
             }
@@ -262,6 +266,7 @@ namespace Resim_2013
                         String sValue = ((String)rk.GetValue(KeyName).ToString());
                         value = Convert.ToDouble(sValue);
                     }
+                    rk.Close();
                     return value;
                 }
             }
@@ -287,6 +292,7 @@ namespace Resim_2013
                 {
                     //set the value of the key       
                     rk.SetValue(KeyName, Value, Microsoft.Win32.RegistryValueKind.String);
+                    rk.Close();
                     return true;
                 }
             }
@@ -311,7 +317,8 @@ namespace Resim_2013
                 else
                 {
                     //set the value of the key       
-                    rk.SetValue(KeyName, Value, Microsoft.Win32.RegistryValueKind.DWord);
+                    rk.SetValue(KeyName, Value, Microsoft.Win32.RegistryValueKind.QWord);
+                    rk.Close();
                     return true;
                 }
             }
@@ -337,6 +344,7 @@ namespace Resim_2013
                 {
                     //set the value of the key       
                     rk.SetValue(KeyName, Value, Microsoft.Win32.RegistryValueKind.DWord);
+                    rk.Close();
                     return true;
                 }
             }
@@ -362,6 +370,7 @@ namespace Resim_2013
                 {
                     //set the value of the key       
                     rk.SetValue(KeyName, Value.ToString(), Microsoft.Win32.RegistryValueKind.String);
+                    rk.Close();
                     return true;
                 }
             }
@@ -398,6 +407,7 @@ namespace Resim_2013
                         else
                             b = false;
                     }
+                    rk.Close();
                     return b;
                 }
             }
@@ -430,6 +440,7 @@ namespace Resim_2013
                         rk.SetValue(KeyName, 1, Microsoft.Win32.RegistryValueKind.DWord);
                     else
                         rk.SetValue(KeyName, 0, Microsoft.Win32.RegistryValueKind.DWord);
+                    rk.Close();
                     return true;
                 }
             }
