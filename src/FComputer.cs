@@ -413,7 +413,7 @@ namespace Resim_2013
             }
             Steuerwerk steuerwerk = Steuerwerk.getInstance();
             steuerwerk.IP = startIP;
-            gridRAM.CurrentCell = gridRAM[gridRAM.CurrentCell.ColumnIndex, (int)nud_IP.Value];
+            gridRAM.CurrentCell = gridRAM[gridRAM.CurrentCell.ColumnIndex, startIP];
             timer1.Enabled = true;
         }
 
@@ -503,9 +503,9 @@ namespace Resim_2013
             if (updateChain == false)
             {
                 updateChain = true;
-                UpdateGUI_EA();
+                EAEinheit.getInstance().EAeinheit = (int)eaEinheit2.Value;
                 updateChain = false;
-                eaEinheit1.Text = eaEinheit2.Value.ToString();
+                eaEinheit1.Text = CBasis.IHex4((int)eaEinheit2.Value);
             }
         }
 
@@ -527,12 +527,12 @@ namespace Resim_2013
             {
                 updateChain = true;
                 EAEinheit eaeinheit = EAEinheit.getInstance();
+                toolTipEAEinheit.SetToolTip(eaEinheit1, "Dezimal: " + eaeinheit.EAeinheit);
                 if (eaeinheit.EAeinheit>=(int)eaEinheit2.Minimum && eaeinheit.EAeinheit <=(int)eaEinheit2.Maximum) eaEinheit2.Value = eaeinheit.EAeinheit; else 
                 {
                     eaEinheit2.Value = 0;
-                    toolTipEAEinheit.SetToolTip(lOperand, "Dezimal: negativer Wert" + eaeinheit.EAeinheit);
+                    toolTipEAEinheit.SetToolTip(eaEinheit1, "Dezimal: negativer Wert" + eaeinheit.EAeinheit);
                 }
-                toolTipEAEinheit.SetToolTip(lOperand, "Dezimal: " + eaeinheit.EAeinheit);
                 value = eaeinheit.EAeinheit;
                 eaEinheit1.Text = CBasis.IHex4(value);
 
@@ -907,6 +907,7 @@ namespace Resim_2013
             proc.StartInfo.FileName  = "calc.exe";
             proc.StartInfo.Arguments = "";
             proc.Start();
+            proc.Dispose();
         }
 
         /// <summary>

@@ -593,6 +593,7 @@ namespace Resim_2013
             pr.StartInfo.Arguments = "";
             
             pr.Start();
+            pr.Dispose();
         }
 
         private void helpToolStripButton_Click(object sender, EventArgs e)
