@@ -156,7 +156,7 @@ namespace Resim_2013
             return _bOperandUNDEFINIERT;
         }
 
-        private void setOperandUNDEFINIERT1()
+        private void setOperandUNDEFINIERT()
         {
             _bOperandUNDEFINIERT = true;
             Operand = 0;
@@ -193,8 +193,7 @@ namespace Resim_2013
         {
             if (Akku > Operand)
             {
-                Int32 rr = 0x10000 + Operand - Akku;
-                Akku = rr;
+                Akku = 0x10000 + Operand - Akku;
                 CarryFlag = true;
             }
             else
@@ -206,9 +205,7 @@ namespace Resim_2013
         }
         public Int32 Multiplikation()
         {
-            Int32 op1 = Akku;
-            Int32 op2 = Operand;
-            Int64 rr = (Int64)op1 * op2;
+            Int64 rr = (Int64)Akku * Operand;
             if (rr > 0xffff)
             {
                 Akku = (Int32)(rr & 0xffff);
@@ -233,8 +230,7 @@ namespace Resim_2013
             {
                 if (Akku > Operand)
                 {
-                    Int32 rr = 0;
-                    Akku = rr;
+                    Akku = 0;
                     CarryFlag = false;
                 }
                 else
@@ -270,9 +266,6 @@ namespace Resim_2013
         }
         public Int32 DivRegister(out bool divzero)
         {
-            Int32 op1 = Akku;
-            Int32 op2 = Operand;
-
             if (Akku == 0)
             {
                 divzero = true;
@@ -290,7 +283,7 @@ namespace Resim_2013
         {
             if (Akku <= 0)
             {
-                Akku = 65535;
+                Akku = Konstanten.MAX_WERT;
                 CarryFlag = true;
             }
             else
@@ -303,7 +296,7 @@ namespace Resim_2013
 
         public Int32 ProcInc()
         {
-            if (Akku >= 65535)
+            if (Akku >= Konstanten.MAX_WERT)
             {
                 Akku = (Akku + 1) % 65536;
                 CarryFlag = true;
@@ -453,7 +446,7 @@ namespace Resim_2013
         }
         public Int32 ProcShl()
         {
-            Int32 tt, tmp;
+            Int32 tt;
             Int32 n = Akku;
             Int32 ff = Operand;
 
@@ -475,7 +468,7 @@ namespace Resim_2013
         }
         public Int32 ProcShr()
         {
-            Int32 tt, tmp;
+            Int32 tt;
             Int32 n = Akku;
             Int32 ff = Operand;
 
@@ -506,9 +499,7 @@ namespace Resim_2013
             }
             else
             {
-                Int32 fff = rr;
-                fff = fff & 0xffff;
-                Akku = fff;
+                Akku = rr & 0xffff;
                 CarryFlag = false;
                 SignFlag = true;
             }
@@ -521,23 +512,22 @@ namespace Resim_2013
             bool sf = SignFlag;
             bool cf = CarryFlag;
             bool pf = getParityFlag();
-            bool zfn = !zf;
             CarryFlag = false;
 
             switch (befehl)
             {
-                case Konstanten.JP_Instruction.c_JZ: return zf;
-                case Konstanten.JP_Instruction.c_JNZ: return !zf;
-                case Konstanten.JP_Instruction.c_JS: return sf;
-                case Konstanten.JP_Instruction.c_JNS: return !sf;
-                case Konstanten.JP_Instruction.c_JL: return sf;
-                case Konstanten.JP_Instruction.c_JLE: return (sf || zf);
-                case Konstanten.JP_Instruction.c_JG: return !(sf || zf);
-                case Konstanten.JP_Instruction.c_JGE: return (!sf || zf);
-                case Konstanten.JP_Instruction.c_JC: return cf;
-                case Konstanten.JP_Instruction.c_JNC: return !cf;
-                case Konstanten.JP_Instruction.c_JP: return pf;
-                case Konstanten.JP_Instruction.c_JNP: return !pf;
+                case Befehle.JZ: return zf;
+                case Befehle.JNZ: return !zf;
+                case Befehle.JS: return sf;
+                case Befehle.JNS: return !sf;
+                case Befehle.JL: return sf;
+                case Befehle.JLE: return (sf || zf);
+                case Befehle.JG: return !(sf || zf);
+                case Befehle.JGE: return (!sf || zf);
+                case Befehle.JC: return cf;
+                case Befehle.JNC: return !cf;
+                case Befehle.JP: return pf;
+                case Befehle.JNP: return !pf;
             }
             return false;
         }

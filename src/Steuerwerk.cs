@@ -48,7 +48,7 @@ namespace Resim_2013
             }
             set
             {
-                if (value != 65536)
+                if (value != Konstanten.UNDEFINIERT)
                 {
                     _ip = value;
                 }
@@ -58,7 +58,7 @@ namespace Resim_2013
         
         private Befehl getBefehl()
         {
-            if (IP >= 0 && IP <= 4000) return _ramreg.getBefehl(IP);
+            if (IP >= 0 && IP <= Konstanten.MAX_RAM) return _ramreg.getBefehl(IP);
             return null;
         }
 
@@ -74,16 +74,14 @@ namespace Resim_2013
         // ---------------------------------
         public bool checkLiesc()
         {
-            Befehl befehl;
-            befehl = getBefehl();
+            Befehl befehl = getBefehl();
             if (befehl == null) return false;
-            return (befehl.ordernr == Konstanten.Anweisungen.c_LIESCHAR);
+            return (befehl.ordernr == Befehle.LZ);
 
         }
         public ResultNextStep nextStep()
         {
-            Befehl befehl;
-            befehl = getBefehl();
+            Befehl befehl = getBefehl();
             if (befehl == null) return ResultNextStep.ende;
 
             bool divzero;
@@ -92,53 +90,53 @@ namespace Resim_2013
             switch (befehl.ordernr)
             {
                 // HALT
-                case Konstanten.Anweisungen.c_NOP:
-                    setCrashed(7);
+                case Befehle.NOP:
+                    setCrashed(Konstanten.ERR_CPU_STOP);
                     break;
 
                 // LOAD
-                case Konstanten.Anweisungen.c_LLIT:
+                case Befehle.MOVKA:
                     _Rechenwerk.Akku = befehl.konstante;
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_LREG:
+                case Befehle.MOVRA:
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_STOREA:
+                case Befehle.MOVAR:
                     _ramreg.getRegister(befehl.register).number = _Rechenwerk.Akku;
                     _parent.UpdateGUI_Register();
                     break;
 
                 // =========================
-                case Konstanten.Anweisungen.c_ADD:
+                case Befehle.ADDRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.Addition();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_ADDI:
+                case Befehle.ADDKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.Addition();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_SUB:
+                case Befehle.SUBRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.Subtraktion();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_SUBI:
+                case Befehle.SUBKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.Subtraktion();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
                 //------------------------------------
-                case Konstanten.Anweisungen.c_MODR:
+                case Befehle.MODRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ModuloRegister(out divzero);
@@ -149,7 +147,7 @@ namespace Resim_2013
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_MODI:
+                case Befehle.MODKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.Modulo(out divzero);
@@ -160,21 +158,21 @@ namespace Resim_2013
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_MUL:
+                case Befehle.MULRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.Multiplikation();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_MULI:
+                case Befehle.MULKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.Multiplikation();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
                 //----------------------------
-                case Konstanten.Anweisungen.c_DIVR:
+                case Befehle.DIVRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.DivRegister(out divzero);
@@ -185,7 +183,7 @@ namespace Resim_2013
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_DIVI:
+                case Befehle.DIVKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.Division(out divzero);
@@ -198,108 +196,108 @@ namespace Resim_2013
 
                 //-------------
 
-                case Konstanten.Anweisungen.c_INC:
+                case Befehle.INCA:
                     _Rechenwerk.ProcInc();
                     _parent.UpdateGUI_Akku_Operand();
 
                     break;
 
-                case Konstanten.Anweisungen.c_DEC:
+                case Befehle.DECA:
                     _Rechenwerk.ProcDec();
                     _parent.UpdateGUI_Akku_Operand();
 
                     break;
 
-                case Konstanten.Anweisungen.c_DAA:
+                case Befehle.DAAA:
                     _Rechenwerk.ProcDaa();
                     _parent.UpdateGUI_Akku_Operand();
 
                     break;
 
-                case Konstanten.Anweisungen.c_DAS:
+                case Befehle.DASA:
                     _Rechenwerk.ProcDas();
                     _parent.UpdateGUI_Akku_Operand();
 
                     break;
                 //-------------------------------
-                case Konstanten.Anweisungen.c_AND:
+                case Befehle.ANDRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcAnd();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_ANDI:
+                case Befehle.ANDKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcAnd();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_OR:
+                case Befehle.ORRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcOr();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_ORI:
+                case Befehle.ORKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcOr();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_XOR:
+                case Befehle.XORRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcXor();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_XORI:
+                case Befehle.XORKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcXor();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_NOT:
+                case Befehle.NOTA:
                     _Rechenwerk.ProcNot();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
                 //----------
-                case Konstanten.Anweisungen.c_SHL:
+                case Befehle.SHLRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcShl();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_SHLI:
+                case Befehle.SHLKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcShl();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_SHR:
+                case Befehle.SHRRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcShr();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
-                case Konstanten.Anweisungen.c_SHRI:
+                case Befehle.SHRKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcShr();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_ROLI:
+                case Befehle.ROLKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcRol();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_RORI:
+                case Befehle.RORKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcRor();
@@ -307,7 +305,7 @@ namespace Resim_2013
                     break;
                 //---------------
 
-                case Konstanten.Anweisungen.c_CMPR:
+                case Befehle.CMPRA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = _ramreg.getRegister(befehl.register).number;
                     _Rechenwerk.ProcCMP();
@@ -315,32 +313,32 @@ namespace Resim_2013
 
                     break;
 
-                case Konstanten.Anweisungen.c_CMP:
+                case Befehle.CMPKA:
                     _Rechenwerk.Operand = _Rechenwerk.Akku;
                     _Rechenwerk.Akku = befehl.konstante;
                     _Rechenwerk.ProcCMP();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_JMP:
+                case Befehle.JUMP:
                     IP = befehl.konstante;
                     _parent.UpdateGUI_RAM(IP);
                     return Steuerwerk.ResultNextStep.okay;
 
                 // -----------------------------------
 
-                case Konstanten.JP_Instruction.c_JZ:
-                case Konstanten.JP_Instruction.c_JNZ:
-                case Konstanten.JP_Instruction.c_JS:
-                case Konstanten.JP_Instruction.c_JNS:
-                case Konstanten.JP_Instruction.c_JL:
-                case Konstanten.JP_Instruction.c_JLE:
-                case Konstanten.JP_Instruction.c_JG:
-                case Konstanten.JP_Instruction.c_JGE:
-                case Konstanten.JP_Instruction.c_JC:
-                case Konstanten.JP_Instruction.c_JNC:
-                case Konstanten.JP_Instruction.c_JP:
-                case Konstanten.JP_Instruction.c_JNP:
+                case Befehle.JZ:
+                case Befehle.JNZ:
+                case Befehle.JS:
+                case Befehle.JNS:
+                case Befehle.JL:
+                case Befehle.JLE:
+                case Befehle.JG:
+                case Befehle.JGE:
+                case Befehle.JC:
+                case Befehle.JNC:
+                case Befehle.JP:
+                case Befehle.JNP:
                     jump = _Rechenwerk.ProcJump(befehl.ordernr);
                     if (jump)
                     {
@@ -353,7 +351,7 @@ namespace Resim_2013
                 // --------------------------
 
 
-                case Konstanten.Anweisungen.c_LIESCHAR:
+                case Befehle.LZ:
 
                     FInputValue zahl_eingeben = new FInputValue(befehl.liesZahltext);
                     zahl_eingeben.ShowDialog();
@@ -365,58 +363,55 @@ namespace Resim_2013
                     else // Abbruch
                     {
                         _parent.UpdateGUI_Stop();
-                        setCrashed(7);
+                        setCrashed(Konstanten.ERR_CPU_STOP);
                     }
                     zahl_eingeben.Dispose();
 
                     break;
 
-                case Konstanten.Anweisungen.c_AUSGSTRING:
+                case Befehle.STR:
                     _parent.UpdateGUI_EA(befehl.ausgabeString);
                     break;
 
-                case Konstanten.Anweisungen.c_GEBEAKKUEA:
+                case Befehle.INA:
                     _Rechenwerk.Akku = _EAEinheit.EAeinheit;
                     _parent.UpdateGUI_Akku_Operand();
                     break;
 
-                case Konstanten.Anweisungen.c_GEBEREGEA:
+                case Befehle.OUTA:
                     _EAEinheit.EAeinheit = _Rechenwerk.Akku;
                     _parent.UpdateGUI_EA();
                     break;
 
-                case Konstanten.Anweisungen.c_SCHREIBAKKU:
+                case Befehle.OUTAH:
                     _EAEinheit.EAeinheit = _Rechenwerk.Akku;
                     _parent.UpdateGUI_EA(_Rechenwerk.Akku.ToString() + "\t" + _Rechenwerk.Akku.ToString("X4"));
                     break;
 
-                case Konstanten.Anweisungen.c_LESEREG:
+                case Befehle.INR:
                     _ramreg.getRegister(befehl.register).number = _EAEinheit.EAeinheit;
                     _parent.UpdateGUI_Register();
                     break;
 
-                case Konstanten.Anweisungen.c_SCHREIBREGC:
-                case Konstanten.Anweisungen.c_SCHREIBREGD:
-                    {
-                        Int32 reg = _ramreg.getRegister(befehl.register).number;
-                        _EAEinheit.EAeinheit = reg;
-                        _parent.UpdateGUI_EA();
-                    }
+                case Befehle.OUTR:
+                case Befehle.OUTRH:
+                    _EAEinheit.EAeinheit = _ramreg.getRegister(befehl.register).number;
+                    _parent.UpdateGUI_EA();
                     break;
 
-                case Konstanten.Anweisungen.c_NEULZ:
+                case Befehle.NL:
                     _parent.UpdateGUI_NL();
                     break;
 
-                case Konstanten.Anweisungen.c_CLEAR:
+                case Befehle.CLR:
                     _ramreg.ClearRegister();
                     _parent.UpdateGUI_Register();
                     break;
 
-                case Konstanten.Anweisungen.c_END:
+                case Befehle.STOP:
                     return Steuerwerk.ResultNextStep.ende;
 
-                case Konstanten.Anweisungen.c_CLEARCARRY:
+                case Befehle.CLC:
                     _Rechenwerk.ClearCarry();
                     _parent.UpdateGUI_Akku_Operand();
                     break;
