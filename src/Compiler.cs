@@ -349,40 +349,40 @@ namespace Resim_2013
                         switch (akkureg)
                         {
                             case "MOV":
-                                echobefehl = new Befehl(66, reg);
+                                echobefehl = new Befehl(Befehle.MOVRA, reg);
                                 break;
                             case "ADD":
-                                echobefehl = new Befehl(129, reg);
+                                echobefehl = new Befehl(Befehle.ADDRA, reg);
                                 break;
                             case "SUB":
-                                echobefehl = new Befehl(131, reg);
+                                echobefehl = new Befehl(Befehle.SUBRA, reg);
                                 break;
                             case "MOD":
-                                echobefehl = new Befehl(133, reg);
+                                echobefehl = new Befehl(Befehle.MODRA, reg);
                                 break;
                             case "MULT":
-                                echobefehl = new Befehl(135, reg);
+                                echobefehl = new Befehl(Befehle.MULRA, reg);
                                 break;
                             case "DIV":
-                                echobefehl = new Befehl(137, reg);
+                                echobefehl = new Befehl(Befehle.DIVRA, reg);
                                 break;
                             case "AND":
-                                echobefehl = new Befehl(193, reg);
+                                echobefehl = new Befehl(Befehle.ANDRA, reg);
                                 break;
                             case "OR":
-                                echobefehl = new Befehl(195, reg);
+                                echobefehl = new Befehl(Befehle.ORRA, reg);
                                 break;
                             case "XOR":
-                                echobefehl = new Befehl(197, reg);
+                                echobefehl = new Befehl(Befehle.XORRA, reg);
                                 break;
                             case "SHL":
-                                echobefehl = new Befehl(257, reg);
+                                echobefehl = new Befehl(Befehle.SHLRA, reg);
                                 break;
                             case "SHR":
-                                echobefehl = new Befehl(259, reg);
+                                echobefehl = new Befehl(Befehle.SHRRA, reg);
                                 break;
                             case "CMP":
-                                echobefehl = new Befehl(321, reg);
+                                echobefehl = new Befehl(Befehle.CMPRA, reg);
                                 break;
                             default:
                                 // akkureg always holds a name from the list when code is 1, so
@@ -397,7 +397,7 @@ namespace Resim_2013
                 else
                 {
                     // The constant is decimal, or hexadecimal with a trailing H, in the range 0 to
-                    // 65535. Example: "MOV AKKU 0AH" yields code 65 with parameter 10.
+                    // 65535. Example: "MOV AKKU 0AH" yields MOVKA with parameter 10.
                     errorText = this.checkKonstante(bef1[2], out konst);
                     if (errorText.Length > 0)
                     {
@@ -410,40 +410,40 @@ namespace Resim_2013
                     switch (akkureg)
                     {
                         case "MOV":
-                            echobefehl = new Befehl(65, konst);
+                            echobefehl = new Befehl(Befehle.MOVKA, konst);
                             break;
                         case "ADD":
-                            echobefehl = new Befehl(130, konst);
+                            echobefehl = new Befehl(Befehle.ADDKA, konst);
                             break;
                         case "SUB":
-                            echobefehl = new Befehl(132, konst);
+                            echobefehl = new Befehl(Befehle.SUBKA, konst);
                             break;
                         case "MOD":
-                            echobefehl = new Befehl(134, konst);
+                            echobefehl = new Befehl(Befehle.MODKA, konst);
                             break;
                         case "MULT":
-                            echobefehl = new Befehl(136, konst);
+                            echobefehl = new Befehl(Befehle.MULKA, konst);
                             break;
                         case "DIV":
-                            echobefehl = new Befehl(138, konst);
+                            echobefehl = new Befehl(Befehle.DIVKA, konst);
                             break;
                         case "AND":
-                            echobefehl = new Befehl(194, konst);
+                            echobefehl = new Befehl(Befehle.ANDKA, konst);
                             break;
                         case "OR":
-                            echobefehl = new Befehl(196, konst);
+                            echobefehl = new Befehl(Befehle.ORKA, konst);
                             break;
                         case "XOR":
-                            echobefehl = new Befehl(198, konst);
+                            echobefehl = new Befehl(Befehle.XORKA, konst);
                             break;
                         case "SHL":
-                            echobefehl = new Befehl(258, konst);
+                            echobefehl = new Befehl(Befehle.SHLKA, konst);
                             break;
                         case "SHR":
-                            echobefehl = new Befehl(260, konst);
+                            echobefehl = new Befehl(Befehle.SHRKA, konst);
                             break;
                         case "CMP":
-                            echobefehl = new Befehl(322, konst);
+                            echobefehl = new Befehl(Befehle.CMPKA, konst);
                             break;
                         default:
                             CBasis.Error("Falscher case-Fall in 2. checkBefehl\r\nBefehl: " + befehl, "Fehler");
@@ -498,8 +498,8 @@ namespace Resim_2013
                         echobefehl = new Befehl("Nur Mov schreibt den Akku in ein Register: mov Reg 1 Akku");
                         return (echobefehl);
                     }
-                    // Example: "MOV REG 4 AKKU" yields Befehl(67, 4).
-                    echobefehl = new Befehl(67, reg);
+                    // Example: "MOV REG 4 AKKU" yields Befehl(Befehle.MOVAR, 4).
+                    echobefehl = new Befehl(Befehle.MOVAR, reg);
                     return (echobefehl);
                 }
             }
@@ -519,8 +519,8 @@ namespace Resim_2013
                     }
                 }
                 // ROR and ROL accept only AKKU followed by a constant, which is checked like the
-                // other constants. Example: "ROL AKKU 3" yields Befehl(261, 3), and "ROR AKKU 3"
-                // yields Befehl(262, 3).
+                // other constants. Example: "ROL AKKU 3" yields Befehl(Befehle.ROLKA, 3), and
+                // "ROR AKKU 3" yields Befehl(Befehle.RORKA, 3).
                 if (searchXBefehle)
                 {
                     if (bef1.Length < 2 || !bef1[1].Equals("AKKU"))
@@ -545,10 +545,10 @@ namespace Resim_2013
                     switch (akkureg)
                     {
                         case "ROL":
-                            echobefehl = new Befehl(261, konstante);
+                            echobefehl = new Befehl(Befehle.ROLKA, konstante);
                             break;
                         case "ROR":
-                            echobefehl = new Befehl(262, konstante);
+                            echobefehl = new Befehl(Befehle.RORKA, konstante);
                             break;
                         default:
                             CBasis.Error("Falscher case-Fall in 3. checkBefehl\r\nBefehl: " + befehl, "Fehler");
@@ -576,11 +576,11 @@ namespace Resim_2013
                         echobefehl = new Befehl("Der Akku, Reg oder String Eintrag fehlt");
                         return (echobefehl);
                     }
-                    // NL is accepted after both IN and OUT and yields 389 with parameter 0 either
+                    // NL is accepted after both IN and OUT and yields NL with parameter 0 either
                     // way.
                     if (bef1[1].Equals("NL"))
                     {
-                        echobefehl = new Befehl(389, 0);
+                        echobefehl = new Befehl(Befehle.NL, 0);
                         return (echobefehl);
                     }
 
@@ -605,22 +605,22 @@ namespace Resim_2013
                             echobefehl = new Befehl(errText);
                             return (echobefehl);
                         }
-                        // For IN, REG and REGHEX both give 386; only OUT tells them apart, with
-                        // 393 for REGHEX and 388 for REG. Example: "OUT REG 2" yields Befehl(388,
-                        // 2).
+                        // For IN, REG and REGHEX both give INR; only OUT tells them apart, with
+                        // OUTRH for REGHEX and OUTR for REG. Example: "OUT REG 2" yields
+                        // Befehl(Befehle.OUTR, 2).
                         switch (akkureg)
                         {
                             case "IN":
-                                echobefehl = new Befehl(386, reg);
+                                echobefehl = new Befehl(Befehle.INR, reg);
                                 break;
                             case "OUT":
                                 if (bef1[1].ToUpper().Equals("REGHEX"))
                                 {
-                                    echobefehl = new Befehl(393, reg);
+                                    echobefehl = new Befehl(Befehle.OUTRH, reg);
                                 }
                                 else
                                 {
-                                    echobefehl = new Befehl(388, reg);
+                                    echobefehl = new Befehl(Befehle.OUTR, reg);
                                 }
                                 break;
                             default:
@@ -640,7 +640,7 @@ namespace Resim_2013
                                 echobefehl = new Befehl("Die String-Ausgabe hat die Syntax OUT STRING \"Text\"");
                                 return (echobefehl);
                             }
-                            echobefehl = new Befehl(391, 0);
+                            echobefehl = new Befehl(Befehle.STR, 0);
 
                             // Text aus der Ursprungsstirng holen
 
@@ -657,8 +657,8 @@ namespace Resim_2013
                         }
 
                         // Here the second token is AKKU or AKKUHEX, and the command must end after
-                        // it. IN AKKUHEX gives the same 385 as IN AKKU, while OUT gives 392 for
-                        // AKKUHEX and 387 for AKKU.
+                        // it. IN AKKUHEX gives the same INA as IN AKKU, while OUT gives OUTAH for
+                        // AKKUHEX and OUTA for AKKU.
                         switch (akkureg)
                         {
                             case "IN":
@@ -666,15 +666,15 @@ namespace Resim_2013
                                 {
                                     return (new Befehl("Nach IN Akku darf kein weiteres Element "));
                                 }
-                                echobefehl = new Befehl(385, 0);
+                                echobefehl = new Befehl(Befehle.INA, 0);
                                 break;
                             case "OUT":
                                 if (bef1.Length > 2)
                                 {
                                     return (new Befehl("Nach OUT Akku darf kein weiteres Element "));
                                 }
-                                if (bef1[1].ToUpper().Equals("AKKUHEX")) echobefehl = new Befehl(392, 0);
-                                else echobefehl = new Befehl(387, 0);
+                                if (bef1[1].ToUpper().Equals("AKKUHEX")) echobefehl = new Befehl(Befehle.OUTAH, 0);
+                                else echobefehl = new Befehl(Befehle.OUTA, 0);
                                 break;
                             default:
                                 CBasis.Error("Falscher case-Fall in 5. checkBefehl\r\nBefehl: " + befehl, "Fehler");
@@ -717,19 +717,19 @@ namespace Resim_2013
                     switch (akkureg)
                     {
                         case "INC":
-                            echobefehl = new Befehl(139, 0);
+                            echobefehl = new Befehl(Befehle.INCA, 0);
                             break;
                         case "DEC":
-                            echobefehl = new Befehl(140, 0);
+                            echobefehl = new Befehl(Befehle.DECA, 0);
                             break;
                         case "DAA":
-                            echobefehl = new Befehl(141, 0);
+                            echobefehl = new Befehl(Befehle.DAAA, 0);
                             break;
                         case "DAS":
-                            echobefehl = new Befehl(142, 0);
+                            echobefehl = new Befehl(Befehle.DASA, 0);
                             break;
                         case "NOT":
-                            echobefehl = new Befehl(199, 0);
+                            echobefehl = new Befehl(Befehle.NOTA, 0);
                             break;
                         default:
                             CBasis.Error("Falscher case-Fall in 6. checkBefehl\r\nBefehl: " + befehl, "Fehler");
@@ -762,7 +762,7 @@ namespace Resim_2013
                     }
 
                     // Sprungbefehle mit relativem Ziel
-                    echobefehl = new Befehl(323, 0);
+                    echobefehl = new Befehl(Befehle.JUMP, 0);
                     echobefehl.zielmarkertext = bef1[1];
 
                     return (echobefehl);
@@ -788,45 +788,45 @@ namespace Resim_2013
                             return (echobefehl);
                         }
                         // The conditional jumps are checked like JUMP and differ only in their
-                        // code. The codes do not follow the list order: JL to JGE are 328 to 331,
-                        // JC and JNC are 332 and 333.
+                        // code. The codes do not follow the list order: JL to JGE come before JC
+                        // and JNC.
                         switch (akkureg)
                         {
                             case "JZ":
-                                echobefehl = new Befehl(324, 0);
+                                echobefehl = new Befehl(Befehle.JZ, 0);
                                 break;
                             case "JNZ":
-                                echobefehl = new Befehl(325, 0);
+                                echobefehl = new Befehl(Befehle.JNZ, 0);
                                 break;
                             case "JS":
-                                echobefehl = new Befehl(326, 0);
+                                echobefehl = new Befehl(Befehle.JS, 0);
                                 break;
                             case "JNS":
-                                echobefehl = new Befehl(327, 0);
+                                echobefehl = new Befehl(Befehle.JNS, 0);
                                 break;
                             case "JC":
-                                echobefehl = new Befehl(332, 0);
+                                echobefehl = new Befehl(Befehle.JC, 0);
                                 break;
                             case "JNC":
-                                echobefehl = new Befehl(333, 0);
+                                echobefehl = new Befehl(Befehle.JNC, 0);
                                 break;
                             case "JL":
-                                echobefehl = new Befehl(328, 0);
+                                echobefehl = new Befehl(Befehle.JL, 0);
                                 break;
                             case "JLE":
-                                echobefehl = new Befehl(329, 0);
+                                echobefehl = new Befehl(Befehle.JLE, 0);
                                 break;
                             case "JG":
-                                echobefehl = new Befehl(330, 0);
+                                echobefehl = new Befehl(Befehle.JG, 0);
                                 break;
                             case "JGE":
-                                echobefehl = new Befehl(331, 0);
+                                echobefehl = new Befehl(Befehle.JGE, 0);
                                 break;
                             case "JP":
-                                echobefehl = new Befehl(334, 0);
+                                echobefehl = new Befehl(Befehle.JP, 0);
                                 break;
                             case "JNP":
-                                echobefehl = new Befehl(335, 0);
+                                echobefehl = new Befehl(Befehle.JNP, 0);
                                 break;
                             default:
                                 CBasis.Error("Falscher case-Fall in 7. checkBefehl\r\nBefehl: " + befehl, "Fehler");
@@ -863,14 +863,14 @@ namespace Resim_2013
                                 echobefehl = new Befehl("Der Befehl LiesZahl benötigt noch einen Text, der von\" umschlossen wird");
                                 return (echobefehl);
                             }
-                            echobefehl = new Befehl(390, 0);
+                            echobefehl = new Befehl(Befehle.LZ, 0);
                             // The stored text is the caller's copy in its original case, not the
                             // upper-cased token.
                             echobefehl.liesZahltext = LiesZahlText;
                             return (echobefehl);
                         }
 
-                        // CLEARCARRY -  löscht nur das Carry-Flag - 449
+                        // CLEARCARRY -  löscht nur das Carry-Flag
                         index = befehl.IndexOf("CLEARCARRY");
                         // These four are matched with IndexOf anywhere in the whole command string
                         // rather than against the first token. They are tried in the order
@@ -878,15 +878,15 @@ namespace Resim_2013
                         // text decides. None takes a parameter.
                         if (index >= 0)
                         {
-                            echobefehl = new Befehl(449, 0);
+                            echobefehl = new Befehl(Befehle.CLC, 0);
                             return (echobefehl);
                         }
 
-                        // NOP - 451
+                        // NOP
                         index = befehl.IndexOf("NOP");
                         if (index >= 0)
                         {
-                            echobefehl = new Befehl(451, 0);
+                            echobefehl = new Befehl(Befehle.NOP, 0);
                             return (echobefehl);
                         }
 
@@ -894,14 +894,14 @@ namespace Resim_2013
                         index = befehl.IndexOf("CLEARREGISTER");
                         if (index >= 0)
                         {
-                            echobefehl = new Befehl(453, 0);
+                            echobefehl = new Befehl(Befehle.CLR, 0);
                             return (echobefehl);
                         }
                         // STOP - stopt den Prozessor
                         index = befehl.IndexOf("STOP");
                         if (index >= 0)
                         {
-                            echobefehl = new Befehl(454, 0);
+                            echobefehl = new Befehl(Befehle.STOP, 0);
                             return (echobefehl);
                         }
 
@@ -930,9 +930,9 @@ namespace Resim_2013
                 return "Die Register Zahl ist nicht numerisch";
             }
 
-            if (regnr < 0 || regnr > 19)
+            if (regnr < 0 || regnr > Konstanten.MAX_REGISTER)
             {
-                return "Das Register ist nicht im gültigen Bereich (0 bis " + 19 + ")";
+                return "Das Register ist nicht im gültigen Bereich (0 bis " + Konstanten.MAX_REGISTER + ")";
             }
             else
             {
@@ -971,9 +971,9 @@ namespace Resim_2013
 
             // Applies to both bases. "-5" parses but is rejected here, and so is "10000H", which
             // is 65536.
-            if ((konst < 0) || (konst > 65535))
+            if ((konst < 0) || (konst > Konstanten.MAX_WERT))
             {
-                return "Die Konstante ist nicht im gültigen Bereich (0 bis " + 65535 + ")";
+                return "Die Konstante ist nicht im gültigen Bereich (0 bis " + Konstanten.MAX_WERT + ")";
             }
             else
             {
