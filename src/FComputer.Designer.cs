@@ -984,7 +984,7 @@ namespace Resim_2013
             this.Name = "FComputer";
             this.Text = "Simulationsprogramm Resim 2015";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FComputer_FormClosed);
-            this.Load += new System.EventHandler(this.FRechner_Load);
+            this.Load += new System.EventHandler(this.FComputer_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.tableMainLayoutPanel.ResumeLayout(false);

@@ -30,7 +30,7 @@ namespace Resim_2013
 
      
 
-        private void FRechner_Load(object sender, EventArgs e)
+        private void FComputer_Load(object sender, EventArgs e)
         {
             setGUI();
             setProgram();// Vorbereitung für RAM/Register
@@ -157,8 +157,6 @@ namespace Resim_2013
             gridRegister.Columns[1].Width = 120;
             gridRegister.Columns[2].Width = 200;
 
-            Random rnd = new Random(65531);
-            
 
             for (i = 0; i < this.gridRegister.RowCount; i++)
             {
@@ -218,63 +216,63 @@ namespace Resim_2013
 
                 switch (befehl.ordernr)
                 {
-                case 390: if (befehl.liesZahltext.Length == 0) this.gridRAM.Rows[count].Cells[3].Value = "LiesZahl "; else this.gridRAM.Rows[count].Cells[3].Value = "LiesZahl \"" + befehl.liesZahltext + "\"";  break;
+                case Befehle.LZ: if (befehl.liesZahltext.Length == 0) this.gridRAM.Rows[count].Cells[3].Value = "LiesZahl "; else this.gridRAM.Rows[count].Cells[3].Value = "LiesZahl \"" + befehl.liesZahltext + "\"";  break;
                 
-                case 391: this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString() + befehl.ausgabeString;  break;
+                case Befehle.STR: this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString() + befehl.ausgabeString;  break;
                     // Hack speicher, da wird s nicht reingeschrieben.
-                case 453: this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString();  break;
+                case Befehle.CLR: this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString();  break;
                 // Mit Konstanten
-                case 65:    // ORI -> Or mit Register in
-                case 130:   // ADDI 1 Inhalt von Register addieren R + K = R
-                case 132:   // ADCI 1 Inhalt von Register addieren R + K+Carry = R
-                case 134:   // SUBI 1 Inhalt Von Register abziehen R - K = R
-                case 136:   // SBCI 1 Subtrahiert von K und C den Inhalt des Registers R×(K+C) = R
-                case 138:   // CMPI Vergleich K-R
-                case 194:   // ANDI 1 AND mit Register
-                case 196:   // TSTI 1 AND K, R
-                case 198:   // XORI 1 XOR with register
-                case 258:   // LW
-                case 260:   // SW
-                case 261:   // LA 
-                case 262:   // SLA
-                case 322:   // Exec
+                case Befehle.MOVKA:
+                case Befehle.ADDKA:
+                case Befehle.SUBKA:
+                case Befehle.MODKA:
+                case Befehle.MULKA:
+                case Befehle.DIVKA:
+                case Befehle.ANDKA:
+                case Befehle.ORKA:
+                case Befehle.XORKA:
+                case Befehle.SHLKA:
+                case Befehle.SHRKA:
+                case Befehle.ROLKA:
+                case Befehle.RORKA:
+                case Befehle.CMPKA:
                     this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString() + befehl.konstante + " ("+befehl.konstante.ToString("X4")+"h)";
                     break;
-                // Direktes Laden Konstantenwert
-                case 323: // Ladir K
-                case 324: // Ladir2 K
-                case 325: // Addir K
-                case 326: // Ladir12 K
-                case 327: // Ladir22 K
-                case 328: // ADDIR2 K
-                case 329: // ZWR K
-                case 330: // LADIA K
-                case 331: // Ladpc K
-                case 332: // Ladpc1 K
-                case 333: // Ladpc2 K
-                case 334: // Addpc K
-                case 335: // Add&2 K
+                // Sprünge mit Zieladresse
+                case Befehle.JUMP:
+                case Befehle.JZ:
+                case Befehle.JNZ:
+                case Befehle.JS:
+                case Befehle.JNS:
+                case Befehle.JL:
+                case Befehle.JLE:
+                case Befehle.JG:
+                case Befehle.JGE:
+                case Befehle.JC:
+                case Befehle.JNC:
+                case Befehle.JP:
+                case Befehle.JNP:
                     this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString() + befehl.konstante;
                     break;
                 // keine Konstante
-                case 67:    
+                case Befehle.MOVAR:
                     break;
                 // Mit Register
-                case 66:    // ADD
-                case 129:   // ADC
-                case 131:   // SUB
-                case 133:   // SBC
-                case 135:   // CMP
-                case 137:   // Ext Clock
-                case 193:   // AND
-                case 195:   // TST
-                case 197:   // XOR
-                case 257:   // XCHG
-                case 259:
-                case 321:   // Add Sp
-                case 386:   // Negate (K2)
-                case 388:   // NOT
-                case 393:
+                case Befehle.MOVRA:
+                case Befehle.ADDRA:
+                case Befehle.SUBRA:
+                case Befehle.MODRA:
+                case Befehle.MULRA:
+                case Befehle.DIVRA:
+                case Befehle.ANDRA:
+                case Befehle.ORRA:
+                case Befehle.XORRA:
+                case Befehle.SHLRA:
+                case Befehle.SHRRA:
+                case Befehle.CMPRA:
+                case Befehle.INR:
+                case Befehle.OUTR:
+                case Befehle.OUTRH:
                     this.gridRAM.Rows[count].Cells[3].Value = this.gridRAM.Rows[count].Cells[3].Value.ToString() + " " + befehl.register;
                     break;
                 }
@@ -652,7 +650,6 @@ namespace Resim_2013
 
         private void gridRAM_DoubleClick(object sender, EventArgs e)
         {
-            int col = gridRAM.CurrentCell.ColumnIndex;
             int row = gridRAM.CurrentRow.Index;
 
             if (row < ramreg.CountRam)
