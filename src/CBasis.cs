@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
@@ -18,9 +17,7 @@ namespace Resim_2013
 
         public static String getLine(int row,String text)
         {
-            StringBuilder output = new StringBuilder();
-            String[] lines;
-            lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            String[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             if (row > 0 && row <= lines.Length)
                    return (lines[row-1]);
             else
@@ -29,14 +26,10 @@ namespace Resim_2013
 
         public static int getLinenr(int rowindex, String text)
         {
-            StringBuilder output = new StringBuilder();
-
-            String[] lines;
-            lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            String[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             int row=0;
             for (int i = 0; i < lines.Length-1; i++)
             {
-                String line = lines[i];
                 if (rowindex < row)
                     return (i);
                 row = row + lines[i].Length+2;
@@ -46,27 +39,27 @@ namespace Resim_2013
 
         public static String getFilename(String sPathFilename)
         {
-            int Q = sPathFilename.LastIndexOf(Path.DirectorySeparatorChar);
-            if (Q >= 0)
-                return sPathFilename.Substring(Q + 1);
+            int index = sPathFilename.LastIndexOf(Path.DirectorySeparatorChar);
+            if (index >= 0)
+                return sPathFilename.Substring(index + 1);
             else
                 return sPathFilename;
         }
 
         public static String getFilenameExt(String sPathFilename)
         {
-            int Q = sPathFilename.LastIndexOf('.');
-            if (Q >= 0)
-                return sPathFilename.Substring(Q + 1).ToLower();
+            int index = sPathFilename.LastIndexOf('.');
+            if (index >= 0)
+                return sPathFilename.Substring(index + 1).ToLower();
             else
                 return "";
         }
 
         public static String getPath(String sPathFilename)
         {
-            int Q = sPathFilename.LastIndexOf(Path.DirectorySeparatorChar);
-            if (Q >= 0)
-                return sPathFilename.Substring(0, Q);
+            int index = sPathFilename.LastIndexOf(Path.DirectorySeparatorChar);
+            if (index >= 0)
+                return sPathFilename.Substring(0, index);
             else
                 return "";
         }
@@ -79,26 +72,25 @@ namespace Resim_2013
             if (sPath.EndsWith(@"\"))
                 sPath = sPath.Substring(0, sPath.Length - 1);
 
-            int Q = sPath.LastIndexOf(Path.DirectorySeparatorChar);
-            if (Q >= 0)
-                return sPath.Substring(Q + 1, sPath.Length - Q - 1);
+            int index = sPath.LastIndexOf(Path.DirectorySeparatorChar);
+            if (index >= 0)
+                return sPath.Substring(index + 1, sPath.Length - index - 1);
             else
                 return "";
         }
 
         public static String changeFilenameExt(String sPathFilename, String sExt)
         {
-            int Q = sPathFilename.LastIndexOf('.');
-            if (Q >= 0)
-                return sPathFilename.Substring(0, Q + 1) + sExt;
+            int index = sPathFilename.LastIndexOf('.');
+            if (index >= 0)
+                return sPathFilename.Substring(0, index + 1) + sExt;
             else
                 return (sPathFilename);
         }
 
         public static DialogResult readYesNoCancel(String message, String title)
         {
-            DialogResult result = MessageBox.Show(message, title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            return result;
+            return MessageBox.Show(message, title, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
         }
 
         public static Boolean readYesNo(String message, String title)
@@ -130,7 +122,7 @@ namespace Resim_2013
                     if (rk.GetValue(KeyName) == null)
                         value = "";
                     else
-                        value = ((String)rk.GetValue(KeyName).ToString());
+                        value = rk.GetValue(KeyName).ToString();
                         
                     rk.Close();
                     return value; 
@@ -163,7 +155,7 @@ namespace Resim_2013
                         value = 0;
                     else
                     {
-                        String sValue = ((String)rk.GetValue(KeyName).ToString());
+                        String sValue = rk.GetValue(KeyName).ToString();
                         value = (long)Convert.ToUInt64(sValue);
                      }
                     rk.Close();
@@ -197,7 +189,7 @@ namespace Resim_2013
                         value = 0;
                     else
                     {
-                        String sValue = ((String)rk.GetValue(KeyName).ToString());
+                        String sValue = rk.GetValue(KeyName).ToString();
                         value = Convert.ToInt32(sValue);
                     }
                     rk.Close();
@@ -230,7 +222,7 @@ namespace Resim_2013
                         value = 0;
                     else
                     {
-                        String sValue = ((String)rk.GetValue(KeyName).ToString());
+                        String sValue = rk.GetValue(KeyName).ToString();
                         value = Convert.ToUInt64(sValue);
                     }
                     rk.Close();
@@ -263,7 +255,7 @@ namespace Resim_2013
                         value = 0;
                     else
                     {
-                        String sValue = ((String)rk.GetValue(KeyName).ToString());
+                        String sValue = rk.GetValue(KeyName).ToString();
                         value = Convert.ToDouble(sValue);
                     }
                     rk.Close();
