@@ -170,11 +170,11 @@ namespace Resim_2013
             this.editor.Name = "editor";
             this.editor.TabIndex = 0;
             this.editor.WordWrap = false;
-            base.AutoScaleDimensions = new SizeF(9f, 18f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(600, 400);
-            base.Controls.Add(this.editor);
-            base.Name = "FEditor";
+            this.AutoScaleDimensions = new SizeF(9f, 18f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(600, 400);
+            this.Controls.Add(this.editor);
+            this.Name = "FEditor";
             this.ResumeLayout(false);
         }
     }

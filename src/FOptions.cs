@@ -74,32 +74,32 @@ namespace Resim_2013
             this.nudTimer.BeginInit();
             this.SuspendLayout();
             this.tabControl1.Controls.Add(this.tabPage1);
-            this.tabControl1.Location = new Point(30, 0x3d);
+            this.tabControl1.Location = new Point(30, 61);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new Size(0x1cd, 0xbc);
+            this.tabControl1.Size = new Size(461, 188);
             this.tabControl1.TabIndex = 11;
             this.tabPage1.Controls.Add(this.groupBox1);
-            this.tabPage1.Location = new Point(4, 0x1b);
+            this.tabPage1.Location = new Point(4, 27);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new Padding(3);
-            this.tabPage1.Size = new Size(0x1c5, 0x9d);
+            this.tabPage1.Size = new Size(453, 157);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "Allgemeine Optionen";
             this.tabPage1.UseVisualStyleBackColor = true;
             this.groupBox1.Controls.Add(this.nudTimer);
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.ForeColor = Color.Blue;
-            this.groupBox1.Location = new Point(0x1b, 0x24);
+            this.groupBox1.Location = new Point(27, 36);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new Size(0x174, 0x5e);
+            this.groupBox1.Size = new Size(372, 94);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Debug-Optionen";
             this.nudTimer.ForeColor = Color.Black;
-            this.nudTimer.Location = new Point(0xb1, 0x21);
+            this.nudTimer.Location = new Point(177, 33);
             this.nudTimer.Maximum = new decimal(new int[] {
-            0x2710,
+            10000,
             0,
             0,
             0});
@@ -109,7 +109,7 @@ namespace Resim_2013
             0,
             0});
             this.nudTimer.Name = "nudTimer";
-            this.nudTimer.Size = new Size(120, 0x19);
+            this.nudTimer.Size = new Size(120, 25);
             this.nudTimer.TabIndex = 1;
             this.nudTimer.Value = new decimal(new int[] {
             2,
@@ -118,21 +118,21 @@ namespace Resim_2013
             0});
             this.label4.AutoSize = true;
             this.label4.ForeColor = Color.Black;
-            this.label4.Location = new Point(0x21, 0x23);
+            this.label4.Location = new Point(33, 35);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x5c, 0x12);
+            this.label4.Size = new Size(92, 18);
             this.label4.TabIndex = 0;
             this.label4.Text = "Timer [ms]";
-            this.BnEsc.Location = new Point(0x183, 0x113);
+            this.BnEsc.Location = new Point(387, 275);
             this.BnEsc.Name = "BnEsc";
-            this.BnEsc.Size = new Size(100, 0x17);
+            this.BnEsc.Size = new Size(100, 23);
             this.BnEsc.TabIndex = 13;
             this.BnEsc.Text = "&Abbrechen";
             this.BnEsc.UseVisualStyleBackColor = true;
             this.BnEsc.Click += new EventHandler(this.BnEsc_Click);
-            this.BnOk.Location = new Point(270, 0x113);
+            this.BnOk.Location = new Point(270, 275);
             this.BnOk.Name = "BnOk";
-            this.BnOk.Size = new Size(100, 0x17);
+            this.BnOk.Size = new Size(100, 23);
             this.BnOk.TabIndex = 12;
             this.BnOk.Text = "&Ok";
             this.BnOk.UseVisualStyleBackColor = true;
@@ -140,24 +140,24 @@ namespace Resim_2013
             this.label1.AutoSize = true;
             this.label1.Font = new Font("Verdana", 14.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label1.ForeColor = Color.Blue;
-            this.label1.Location = new Point(0x21, 20);
+            this.label1.Location = new Point(33, 20);
             this.label1.Margin = new Padding(4, 0, 4, 0);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x197, 0x17);
+            this.label1.Size = new Size(407, 23);
             this.label1.TabIndex = 10;
             this.label1.Text = "Einstellungen des Resim-Programms";
-            base.AutoScaleDimensions = new SizeF(9f, 18f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x1fa, 0x13e);
-            base.Controls.Add(this.tabControl1);
-            base.Controls.Add(this.BnEsc);
-            base.Controls.Add(this.BnOk);
-            base.Controls.Add(this.label1);
+            this.AutoScaleDimensions = new SizeF(9f, 18f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(506, 318);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.BnEsc);
+            this.Controls.Add(this.BnOk);
+            this.Controls.Add(this.label1);
             this.Font = new Font("Verdana", 11f);
-            base.Margin = new Padding(4);
-            base.Name = "FOptions";
+            this.Margin = new Padding(4);
+            this.Name = "FOptions";
             this.Text = "FOptions";
-            base.Load += new EventHandler(this.FOptions_Load);
+            this.Load += new EventHandler(this.FOptions_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
