@@ -44,7 +44,7 @@ namespace Resim_2013
             // ------------------------------------
 
             // ------------------------------------
-            // Wolrklist laden
+            // Worklist laden
             // ------------------------------------
             Befehle.setBefehle();
 
@@ -213,10 +213,9 @@ namespace Resim_2013
             if (SaveFileDialog1.ShowDialog(this) == DialogResult.OK)
             {
                 // and save
-                string filename = SaveFileDialog1.FileName;
                 // The editor keeps the chosen name, so a later Save goes straight to saveFile
                 // without asking again. A cancelled dialog leaves the name unchanged.
-                editor.Filename = filename;
+                editor.Filename = SaveFileDialog1.FileName;
                 editor.saveFile();
             }
         }
@@ -461,7 +460,7 @@ namespace Resim_2013
                 }
                 else
                 {
-                    // seve olf filename
+                    // save old filename
                     editor.saveFile();
                 }
 
@@ -571,17 +570,12 @@ namespace Resim_2013
             // ------------------------
             // position des Forms sichern
             // ------------------------
-            int lTop = this.Top;
             // These are written under the same keys the Load handler reads, so the window reopens
             // where it was closed.
-            int lLeft = this.Left;
-            int lWidth = this.Width;
-            int lHeight = this.Height;
-
-            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Top", lTop);
-            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Left", lLeft);
-            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Width", lWidth);
-            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Height", lHeight);
+            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Top", this.Top);
+            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Left", this.Left);
+            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Width", this.Width);
+            CBasis.WriteRegInt(Konstanten.C_REG_ADR, "Main_Height", this.Height);
         }
 
         private void mnCalc_Click(object sender, EventArgs e)
