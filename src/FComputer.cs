@@ -500,9 +500,7 @@ namespace Resim_2013
         {
             if (updateChain == false)
             {
-                updateChain = true;
                 EAEinheit.getInstance().EAeinheit = (int)eaEinheit2.Value;
-                updateChain = false;
                 eaEinheit1.Text = CBasis.IHex4((int)eaEinheit2.Value);
             }
         }
